@@ -1,0 +1,68 @@
+using System;
+using System.Windows.Forms;
+using BizTalkCrossReferenceManager.Data;
+
+namespace BizTalkCrossReferenceManager.UI
+{
+    public partial class IDXRefCommonValuesForm : Form
+    {
+        private int _XRefID;
+        public IDXRefCommonValuesForm()
+        {
+            InitializeComponent();
+        }
+
+        private void IDXRefCommonValuesForm_Load(object sender, EventArgs e)
+        {
+            this.xref_IDXRefTableAdapter.Fill(this.crossReferenceDataDataSet.xref_IDXRef);
+            // Loads the grid for whatever type the combo shows first; with no types, the null
+            // check in QueryButton_Click leaves the grid empty.
+            QueryButton_Click(this, null);
+        }
+
+        /// <summary>
+        /// Closing asks about unsaved edits but cannot be cancelled from here.
+        /// </summary>
+        private void IDXRefCommonValuesForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            SaveChanges();
+        }
+
+        private void QueryButton_Click(object sender, EventArgs e)
+        {
+            // Offers to save before the refill, since ClearBeforeFill on the adapter would
+            // otherwise drop the edits.
+            SaveChanges();
+            if (XRefTypeComboBox.SelectedValue == null)
+            {
+                return;
+            }
+            _XRefID = (int)XRefTypeComboBox.SelectedValue;
+            this.xref_IDXRefCommonValuesTableAdapter.FillByXRefTypeId(this.crossReferenceDataDataSet.xref_IDXRefCommonValues, _XRefID);
+        }
+        private void SaveChanges()
+        {
+            if (this.crossReferenceDataDataSet.xref_IDXRefCommonValues.GetChanges() != null)
+            {
+                DialogResult result = System.Windows.Forms.MessageBox.Show("Would you like to save the changes", "Save Changes", System.Windows.Forms.MessageBoxButtons.YesNo);
+
+                if (result == DialogResult.Yes)
+                {
+                    this.xref_IDXRefCommonValuesTableAdapter.Update(this.crossReferenceDataDataSet);
+                }
+            }
+        }
+
+        private void dataGridView1_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        {
+
+        }
+
+        private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            // Every edited row is tied to the type last queried, not to the current combo value,
+            // so switching the combo without querying files new rows under the previous type.
+            dataGridView1.Rows[e.RowIndex].Cells["idXRefID"].Value = _XRefID;
+        }
+    }
+}
