@@ -15,12 +15,18 @@ namespace BizTalkCrossReferenceManager.UI
             // Types are filled before instances so the Application Type combo column can resolve
             // each appTypeID to its name when the instance rows bind.
             this.xref_AppTypeTableAdapter.Fill(this.crossReferenceDataDataSet.xref_AppType);
+            // Under Mono, a grid whose bound list gets its first row moves onto its new row and starts
+            // adding a row there; adding is switched off while the rows load.
+            this.dataGridView1.AllowUserToAddRows = false;
             this.xref_AppInstanceTableAdapter.Fill(this.crossReferenceDataDataSet.xref_AppInstance);
+            this.dataGridView1.AllowUserToAddRows = true;
 
         }
 
         private void ApplicationInstancesForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // The row still being entered is ended first, so that its values count as changes.
+            this.xrefAppInstanceBindingSource.EndEdit();
             // Only pending instance changes prompt a save; answering No discards them and the form
             // still closes.
             if (this.crossReferenceDataDataSet.xref_AppInstance.GetChanges() != null)

@@ -12,11 +12,17 @@ namespace BizTalkCrossReferenceManager.UI
 
         private void ApplicationTypesForm_Load(object sender, EventArgs e)
         {
+            // Under Mono, a grid whose bound list gets its first row moves onto its new row and starts
+            // adding a row there; adding is switched off while the rows load.
+            this.dataGridView1.AllowUserToAddRows = false;
             this.xref_AppTypeTableAdapter.Fill(this.crossReferenceDataDataSet.xref_AppType);
+            this.dataGridView1.AllowUserToAddRows = true;
         }
 
         private void ApplicationTypesForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // The row still being entered is ended first, so that its values count as changes.
+            this.xrefAppTypeBindingSource.EndEdit();
             // GetChanges returns null when no rows were added, changed or deleted, so the prompt
             // appears only for unsaved edits.
             if (this.crossReferenceDataDataSet.xref_AppType.GetChanges() != null)

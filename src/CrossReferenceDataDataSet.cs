@@ -160,6 +160,11 @@ namespace BizTalkCrossReferenceManager.CrossReferenceDataDataSetTableAdapters
             DataTable table = dataSet.Tables[_tableName];
             DataColumn key = table.PrimaryKey[0];
             DataColumn[] columns = table.Columns.Cast<DataColumn>().Where(c => c != key).ToArray();
+            // Under Mono, a grid bound to the table adds an empty row each time the user enters its
+            // new row; added rows that hold no value at all are dropped rather than saved.
+            foreach (DataRow row in table.Select("", "", DataViewRowState.Added))
+                if (columns.All(c => row.IsNull(c)))
+                    table.Rows.Remove(row);
             string where = " WHERE " + key.ColumnName + " = @Original_" + key.ColumnName;
             using (SqlConnection connection = NewConnection())
             using (SqlDataAdapter adapter = new SqlDataAdapter())

@@ -38,10 +38,16 @@ namespace BizTalkCrossReferenceManager.UI
                 return;
             }
             _XRefID = (int)XRefTypeComboBox.SelectedValue;
+            // Under Mono, a grid whose bound list gets its first row moves onto its new row and starts
+            // adding a row there; adding is switched off while the rows load.
+            this.dataGridView1.AllowUserToAddRows = false;
             this.xref_IDXRefCommonValuesTableAdapter.FillByXRefTypeId(this.crossReferenceDataDataSet.xref_IDXRefCommonValues, _XRefID);
+            this.dataGridView1.AllowUserToAddRows = true;
         }
         private void SaveChanges()
         {
+            // The row still being entered is ended first, so that its values count as changes.
+            this.xrefIDXRefCommonValuesBindingSource.EndEdit();
             if (this.crossReferenceDataDataSet.xref_IDXRefCommonValues.GetChanges() != null)
             {
                 DialogResult result = System.Windows.Forms.MessageBox.Show("Would you like to save the changes", "Save Changes", System.Windows.Forms.MessageBoxButtons.YesNo);

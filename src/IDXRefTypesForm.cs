@@ -9,11 +9,17 @@ namespace BizTalkCrossReferenceManager.UI {
 
         private void IDXRefTypesForm_Load(object sender, EventArgs e) {
 
+            // Under Mono, a grid whose bound list gets its first row moves onto its new row and starts
+            // adding a row there; adding is switched off while the rows load.
+            this.dataGridView1.AllowUserToAddRows = false;
             this.xref_IDXRefTableAdapter.Fill(this.crossReferenceDataDataSet.xref_IDXRef);
+            this.dataGridView1.AllowUserToAddRows = true;
         }
 
         private void IDXRefTypesForm_FormClosing(object sender, FormClosingEventArgs e) {
             
+            // The row still being entered is ended first, so that its values count as changes.
+            this.xrefIDXRefBindingSource.EndEdit();
             // GetChanges returns null when nothing was added, edited or deleted, so unchanged
             // closes skip the prompt.
             if(this.crossReferenceDataDataSet.xref_IDXRef.GetChanges() != null) {
