@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using BizTalkCrossReferenceManager.Data;
 
@@ -25,7 +26,9 @@ namespace BizTalkCrossReferenceManager.UI
 
         private void ApplicationInstancesForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // The row still being entered is ended first, so that its values count as changes.
+            // The cell and the row still being edited are ended first, so that their values count as
+            // changes.
+            this.dataGridView1.EndEdit();
             this.xrefAppInstanceBindingSource.EndEdit();
             // Only pending instance changes prompt a save; answering No discards them and the form
             // still closes.
@@ -38,6 +41,25 @@ namespace BizTalkCrossReferenceManager.UI
 
                 }
             }
+        }
+
+        // Under Mono, a combo box cell neither shows the name of its value nor turns a picked name
+        // back into its value, so the grid does both for the Application Type column.
+        private void dataGridView1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.ColumnIndex == this.appTypeIDDataGridViewTextBoxColumn.Index && e.Value is int)
+            {
+                int index = this.xrefAppTypeBindingSource.Find("appTypeID", e.Value);
+                e.Value = index >= 0 ? ((DataRowView)this.xrefAppTypeBindingSource[index])["appType"] : e.Value;
+                e.FormattingApplied = index >= 0;
+            }
+        }
+
+        private void dataGridView1_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            ComboBox comboBox = this.dataGridView1.EditingControl as ComboBox;
+            if (e.ColumnIndex == this.appTypeIDDataGridViewTextBoxColumn.Index && comboBox != null && this.dataGridView1.Rows[e.RowIndex].DataBoundItem != null)
+                this.dataGridView1[e.ColumnIndex, e.RowIndex].Value = comboBox.SelectedValue;
         }
     }
 }

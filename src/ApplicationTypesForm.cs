@@ -21,7 +21,9 @@ namespace BizTalkCrossReferenceManager.UI
 
         private void ApplicationTypesForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // The row still being entered is ended first, so that its values count as changes.
+            // The cell and the row still being edited are ended first, so that their values count as
+            // changes.
+            this.dataGridView1.EndEdit();
             this.xrefAppTypeBindingSource.EndEdit();
             // GetChanges returns null when no rows were added, changed or deleted, so the prompt
             // appears only for unsaved edits.

@@ -161,10 +161,9 @@ namespace BizTalkCrossReferenceManager.CrossReferenceDataDataSetTableAdapters
             DataColumn key = table.PrimaryKey[0];
             DataColumn[] columns = table.Columns.Cast<DataColumn>().Where(c => c != key).ToArray();
             // Under Mono, a grid bound to the table adds an empty row each time the user enters its
-            // new row; added rows that hold no value at all are dropped rather than saved.
-            foreach (DataRow row in table.Select("", "", DataViewRowState.Added))
-                if (columns.All(c => row.IsNull(c)))
-                    table.Rows.Remove(row);
+            // new row; added rows that hold no value at all are left out rather than saved.
+            DataRow[] changes = table.Select("", "", DataViewRowState.Added | DataViewRowState.ModifiedCurrent | DataViewRowState.Deleted)
+                .Where(row => row.RowState != DataRowState.Added || !columns.All(c => row.IsNull(c))).ToArray();
             string where = " WHERE " + key.ColumnName + " = @Original_" + key.ColumnName;
             using (SqlConnection connection = NewConnection())
             using (SqlDataAdapter adapter = new SqlDataAdapter())
@@ -174,7 +173,7 @@ namespace BizTalkCrossReferenceManager.CrossReferenceDataDataSetTableAdapters
                 adapter.UpdateCommand = NewCommand(connection, "UPDATE " + _tableName + " SET "
                     + string.Join(", ", columns.Select(c => c.ColumnName + " = @" + c.ColumnName)) + where, columns, key);
                 adapter.DeleteCommand = NewCommand(connection, "DELETE FROM " + _tableName + where, new DataColumn[0], key);
-                return adapter.Update(dataSet, _tableName);
+                return adapter.Update(changes);
             }
         }
 

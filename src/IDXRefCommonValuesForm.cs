@@ -46,7 +46,9 @@ namespace BizTalkCrossReferenceManager.UI
         }
         private void SaveChanges()
         {
-            // The row still being entered is ended first, so that its values count as changes.
+            // The cell and the row still being edited are ended first, so that their values count as
+            // changes.
+            this.dataGridView1.EndEdit();
             this.xrefIDXRefCommonValuesBindingSource.EndEdit();
             if (this.crossReferenceDataDataSet.xref_IDXRefCommonValues.GetChanges() != null)
             {

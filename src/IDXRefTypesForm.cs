@@ -18,7 +18,9 @@ namespace BizTalkCrossReferenceManager.UI {
 
         private void IDXRefTypesForm_FormClosing(object sender, FormClosingEventArgs e) {
             
-            // The row still being entered is ended first, so that its values count as changes.
+            // The cell and the row still being edited are ended first, so that their values count as
+            // changes.
+            this.dataGridView1.EndEdit();
             this.xrefIDXRefBindingSource.EndEdit();
             // GetChanges returns null when nothing was added, edited or deleted, so unchanged
             // closes skip the prompt.
