@@ -47,11 +47,12 @@ namespace BizTalkCrossReferenceManager.UI
         // back into its value, so the grid does both for the Application Type column.
         private void dataGridView1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (e.ColumnIndex == this.appTypeIDDataGridViewTextBoxColumn.Index && e.Value is int)
+            int index = e.ColumnIndex == this.appTypeIDDataGridViewTextBoxColumn.Index && e.Value is int
+                ? this.xrefAppTypeBindingSource.Find("appTypeID", e.Value) : -1;
+            if (index >= 0)
             {
-                int index = this.xrefAppTypeBindingSource.Find("appTypeID", e.Value);
-                e.Value = index >= 0 ? ((DataRowView)this.xrefAppTypeBindingSource[index])["appType"] : e.Value;
-                e.FormattingApplied = index >= 0;
+                e.Value = ((DataRowView)this.xrefAppTypeBindingSource[index])["appType"];
+                e.FormattingApplied = true;
             }
         }
 
