@@ -185,7 +185,7 @@ namespace BizTalkCrossReferenceManager.CrossReferenceDataDataSetTableAdapters
         {
             SqlCommand command = new SqlCommand(commandText, connection);
             foreach (DataColumn column in columns)
-                command.Parameters.Add(NewParameter("@" + column.ColumnName, column)).SourceVersion = DataRowVersion.Current;
+                command.Parameters.Add(NewParameter("@" + column.ColumnName, column));
             if (key != null)
                 command.Parameters.Add(NewParameter("@Original_" + key.ColumnName, key)).SourceVersion = DataRowVersion.Original;
             return command;
