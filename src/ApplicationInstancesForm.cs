@@ -60,7 +60,25 @@ namespace BizTalkCrossReferenceManager.UI
         {
             ComboBox comboBox = this.dataGridView1.EditingControl as ComboBox;
             if (e.ColumnIndex == this.appTypeIDDataGridViewTextBoxColumn.Index && comboBox != null && this.dataGridView1.Rows[e.RowIndex].DataBoundItem != null)
+            {
                 this.dataGridView1[e.ColumnIndex, e.RowIndex].Value = comboBox.SelectedValue;
+                // Under Mono, the grid keeps a cell whose commit failed in edit mode, whatever e.Cancel
+                // says; leaving the edit keeps the value written.
+                this.dataGridView1.CancelEdit();
+            }
+        }
+
+        // Under Mono, the list of a type cell opens on the first or the last picked type, not the row's,
+        // and a picked type stays in edit mode; the list is set to the row's type, and the edit ends
+        // when the list closes.
+        private void dataGridView1_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            ComboBox comboBox = e.Control as ComboBox;
+            if (comboBox != null)
+            {
+                comboBox.SelectedValue = this.dataGridView1.CurrentCell.Value;
+                comboBox.DropDownClosed += (s, a) => this.dataGridView1.EndEdit();
+            }
         }
     }
 }

@@ -62,9 +62,13 @@ namespace BizTalkCrossReferenceManager.Tests
             var form = Ui.Open(new ApplicationInstancesForm());
             DataGridView grid = Ui.Grid(form);
             Assert.Equal(new[] { "SAP", "Siebel" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[2].FormattedValue));
+            grid.CurrentCell = grid[2, 1];
+            Ui.Pick(grid, -1);
             grid.CurrentCell = grid[2, 0];
-            grid.BeginEdit(true);
-            ((ComboBox)grid.EditingControl).SelectedIndex = 1;
+            Assert.Equal(grid[2, 0], grid.CurrentCell);
+            Ui.Pick(grid, 1);
+            grid.CurrentCell = grid[1, 1];
+            Assert.Equal(grid[1, 1], grid.CurrentCell);
             Assert.Equal(1, Ui.Answering("Yes", form.Close));
             Assert.Equal(new[] { "SAP_01|Siebel", "Siebel_01|Siebel" }, Db.Rows("SELECT appInstance, appType FROM xref_AppInstanceView"));
         }

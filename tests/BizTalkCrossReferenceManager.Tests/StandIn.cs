@@ -157,6 +157,20 @@ namespace BizTalkCrossReferenceManager.Tests
         }
 
         /// <summary>
+        /// Opens the list of the current combo box cell and closes it, picking the item of that index
+        /// unless it is -1.
+        /// </summary>
+        public static void Pick(DataGridView grid, int index)
+        {
+            grid.BeginEdit(true);
+            var list = (ComboBox)grid.EditingControl;
+            list.DroppedDown = true;
+            if (index >= 0)
+                list.SelectedIndex = index;
+            list.DroppedDown = false;
+        }
+
+        /// <summary>
         /// Runs the action, answering each message box it shows with the button of that text;
         /// returns how many were shown.
         /// </summary>
