@@ -15,6 +15,8 @@ namespace BizTalkCrossReferenceManager.UI
         private void IDXRefCommonValuesForm_Load(object sender, EventArgs e)
         {
             this.xref_IDXRefTableAdapter.Fill(this.crossReferenceDataDataSet.xref_IDXRef);
+            // Under Mono, the combo box shows the first type without selecting it; it is selected here.
+            this.XRefTypeComboBox.SelectedIndex = this.xrefIDXRefBindingSource1.Position;
             // Loads the grid for whatever type the combo shows first; with no types, the null
             // check in QueryButton_Click leaves the grid empty.
             QueryButton_Click(this, null);
@@ -38,6 +40,12 @@ namespace BizTalkCrossReferenceManager.UI
                 return;
             }
             _XRefID = (int)XRefTypeComboBox.SelectedValue;
+            // Under Mono, a grid whose new row was entered counts that row as being added, and shows no new
+            // row after a refill, until the current cell leaves the new row while the grid binds again; the
+            // first move enters the new row where it was not entered yet.
+            this.dataGridView1.CurrentCell = this.dataGridView1[this.commonIDDescriptionDataGridViewTextBoxColumn.Index, this.dataGridView1.NewRowIndex];
+            this.dataGridView1.CurrentCell = this.dataGridView1[this.commonIDDescriptionDataGridViewTextBoxColumn.Index, this.dataGridView1.NewRowIndex];
+            this.dataGridView1.BindingContext = new BindingContext();
             // Under Mono, a grid whose bound list gets its first row moves onto its new row and starts
             // adding a row there; adding is switched off while the rows load.
             this.dataGridView1.AllowUserToAddRows = false;
@@ -71,6 +79,14 @@ namespace BizTalkCrossReferenceManager.UI
             // Every edited row is tied to the type last queried, not to the current combo value,
             // so switching the combo without querying files new rows under the previous type.
             dataGridView1.Rows[e.RowIndex].Cells["idXRefID"].Value = _XRefID;
+            // Under Mono, a row typed into the new row is still being added here, and the grid would drop it
+            // as it ends the edit; the row is ended and the grid leaves the new row as in QueryButton_Click.
+            if (e.RowIndex == this.dataGridView1.NewRowIndex)
+            {
+                this.xrefIDXRefCommonValuesBindingSource.EndEdit();
+                this.dataGridView1.CurrentCell = this.dataGridView1[this.commonIDDescriptionDataGridViewTextBoxColumn.Index, this.dataGridView1.NewRowIndex];
+                this.dataGridView1.BindingContext = new BindingContext();
+            }
         }
     }
 }

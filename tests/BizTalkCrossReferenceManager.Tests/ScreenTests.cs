@@ -87,20 +87,18 @@ namespace BizTalkCrossReferenceManager.Tests
         public void CommonIdsAreListedAndFiledUnderTheTypeLastQueried()
         {
             var form = Ui.Open(new IDXRefCommonValuesForm());
-            var types = Ui.Find<ComboBox>(form, "XRefTypeComboBox");
-            var query = Ui.Find<Button>(form, "QueryButton");
-            types.Text = "Order";
-            query.PerformClick();
-            Assert.Equal(new object[] { "O1" }, Ui.Table(form).Rows.Cast<DataRow>().Select(r => r["commonIDDescription"]));
-
-            types.Text = "Customer";
-            Ui.Table(form).Rows.Add(null, null, "O2");
-            Ui.Edit(Ui.Grid(form), 2, 1, "O2");
-            Assert.Equal(1, Ui.Answering("Yes", query.PerformClick));
+            DataGridView grid = Ui.Grid(form);
             Assert.Equal(new object[] { "C1", "C2" }, Ui.Table(form).Rows.Cast<DataRow>().Select(r => r["commonIDDescription"]));
-            Assert.Equal(new[] { "C1|Customer", "C2|Customer", "O1|Order", "O2|Order" },
+
+            Ui.Edit(grid, 2, grid.NewRowIndex, "C3");
+            Ui.Edit(grid, 2, grid.NewRowIndex, "C4");
+            Ui.Find<ComboBox>(form, "XRefTypeComboBox").Text = "Order";
+            Assert.Equal(1, Ui.Answering("Yes", Ui.Find<Button>(form, "QueryButton").PerformClick));
+            Assert.Equal(new object[] { "O1" }, Ui.Table(form).Rows.Cast<DataRow>().Select(r => r["commonIDDescription"]));
+            Ui.Edit(grid, 2, grid.NewRowIndex, "O2");
+            Assert.Equal(1, Ui.Answering("Yes", form.Close));
+            Assert.Equal(new[] { "C1|Customer", "C2|Customer", "C3|Customer", "C4|Customer", "O1|Order", "O2|Order" },
                 Db.Rows("SELECT c.commonIDDescription, x.idXRef FROM xref_IDXRefCommonValues c JOIN xref_IDXRef x ON x.idXRefID = c.idXRefID"));
-            Assert.Equal(0, Ui.Answering("Yes", form.Close));
         }
 
         [Fact]
