@@ -43,6 +43,19 @@ namespace BizTalkCrossReferenceManager.UI
             }
         }
 
+        // Under Mono, a row typed into the new row is still being added when its cell's edit ends, and
+        // the grid would drop it as it ends the edit; the row is ended, and the current cell leaves the
+        // new row while the grid binds again, which gives the grid its new row back.
+        private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex == this.dataGridView1.NewRowIndex)
+            {
+                this.xrefAppInstanceBindingSource.EndEdit();
+                this.dataGridView1.CurrentCell = this.dataGridView1[e.ColumnIndex, this.dataGridView1.NewRowIndex];
+                this.dataGridView1.BindingContext = new BindingContext();
+            }
+        }
+
         // Under Mono, a combo box cell neither shows the name of its value nor turns a picked name
         // back into its value, so the grid does both for the Application Type column.
         private void dataGridView1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)

@@ -49,6 +49,7 @@ namespace BizTalkCrossReferenceManager.UI {
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.Size = new System.Drawing.Size(292, 273);
             this.dataGridView1.TabIndex = 0;
+            this.dataGridView1.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellEndEdit);
             // 
             // idXRefIDDataGridViewTextBoxColumn
             // 

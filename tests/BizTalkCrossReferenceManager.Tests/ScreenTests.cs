@@ -39,7 +39,7 @@ namespace BizTalkCrossReferenceManager.Tests
         {
             var form = Ui.Open(new ApplicationTypesForm());
             DataTable types = Ui.Table(form);
-            types.Rows.Add(null, "Oracle");
+            Ui.Edit(Ui.Grid(form), 1, Ui.Grid(form).NewRowIndex, "Oracle");
             types.Rows.Add(null, null);
             types.Select("appType = 'SAP'")[0]["appType"] = "SAP R/3";
             Assert.Equal(1, Ui.Answering("Yes", form.Close));
@@ -62,6 +62,9 @@ namespace BizTalkCrossReferenceManager.Tests
             var form = Ui.Open(new ApplicationInstancesForm());
             DataGridView grid = Ui.Grid(form);
             Assert.Equal(new[] { "SAP", "Siebel" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[2].FormattedValue));
+            Ui.Edit(grid, 1, grid.NewRowIndex, "SAP_02");
+            grid.CurrentCell = grid[2, 2];
+            Ui.Pick(grid, 0);
             grid.CurrentCell = grid[2, 1];
             Ui.Pick(grid, -1);
             grid.CurrentCell = grid[2, 0];
@@ -70,14 +73,14 @@ namespace BizTalkCrossReferenceManager.Tests
             grid.CurrentCell = grid[1, 1];
             Assert.Equal(grid[1, 1], grid.CurrentCell);
             Assert.Equal(1, Ui.Answering("Yes", form.Close));
-            Assert.Equal(new[] { "SAP_01|Siebel", "Siebel_01|Siebel" }, Db.Rows("SELECT appInstance, appType FROM xref_AppInstanceView"));
+            Assert.Equal(new[] { "SAP_01|Siebel", "SAP_02|SAP", "Siebel_01|Siebel" }, Db.Rows("SELECT appInstance, appType FROM xref_AppInstanceView"));
         }
 
         [Fact]
         public void IdXRefTypesAreSavedOnYes()
         {
             var form = Ui.Open(new IDXRefTypesForm());
-            Ui.Table(form).Rows.Add(null, "Product");
+            Ui.Edit(Ui.Grid(form), 1, Ui.Grid(form).NewRowIndex, "Product");
             Ui.Table(form).Select("idXRef = 'Order'")[0]["idXRef"] = "Purchase Order";
             Assert.Equal(1, Ui.Answering("Yes", form.Close));
             Assert.Equal(new[] { "Customer", "Product", "Purchase Order" }, Db.Rows("SELECT idXRef FROM xref_IDXRef"));
