@@ -43,16 +43,14 @@ namespace BizTalkCrossReferenceManager.UI
             }
         }
 
-        // Under Mono, a row typed into the new row is still being added when its cell's edit ends, and
-        // the grid would drop it as it ends the edit; the row is ended, and the current cell leaves the
-        // new row while the grid binds again, which gives the grid its new row back.
+        // Under Mono, a row typed into the new row is still being added when its cell's edit ends; it is
+        // ended before the grid leaves the new row.
         private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex == this.dataGridView1.NewRowIndex)
             {
                 this.xrefAppInstanceBindingSource.EndEdit();
-                this.dataGridView1.CurrentCell = this.dataGridView1[e.ColumnIndex, this.dataGridView1.NewRowIndex];
-                this.dataGridView1.BindingContext = new BindingContext();
+                MonoGrid.LeaveNewRow(this.dataGridView1, e.ColumnIndex);
             }
         }
 

@@ -40,12 +40,10 @@ namespace BizTalkCrossReferenceManager.UI
                 return;
             }
             _XRefID = (int)XRefTypeComboBox.SelectedValue;
-            // Under Mono, a grid whose new row was entered counts that row as being added, and shows no new
-            // row after a refill, until the current cell leaves the new row while the grid binds again; the
+            // Under Mono, the grid leaves its new row before the refill, so that the refill shows one; the
             // first move enters the new row where it was not entered yet.
             this.dataGridView1.CurrentCell = this.dataGridView1[this.commonIDDescriptionDataGridViewTextBoxColumn.Index, this.dataGridView1.NewRowIndex];
-            this.dataGridView1.CurrentCell = this.dataGridView1[this.commonIDDescriptionDataGridViewTextBoxColumn.Index, this.dataGridView1.NewRowIndex];
-            this.dataGridView1.BindingContext = new BindingContext();
+            MonoGrid.LeaveNewRow(this.dataGridView1, this.commonIDDescriptionDataGridViewTextBoxColumn.Index);
             // Under Mono, a grid whose bound list gets its first row moves onto its new row and starts
             // adding a row there; adding is switched off while the rows load.
             this.dataGridView1.AllowUserToAddRows = false;
@@ -79,13 +77,12 @@ namespace BizTalkCrossReferenceManager.UI
             // Every edited row is tied to the type last queried, not to the current combo value,
             // so switching the combo without querying files new rows under the previous type.
             dataGridView1.Rows[e.RowIndex].Cells["idXRefID"].Value = _XRefID;
-            // Under Mono, a row typed into the new row is still being added here, and the grid would drop it
-            // as it ends the edit; the row is ended and the grid leaves the new row as in QueryButton_Click.
+            // Under Mono, a row typed into the new row is still being added here; it is ended before the
+            // grid leaves the new row.
             if (e.RowIndex == this.dataGridView1.NewRowIndex)
             {
                 this.xrefIDXRefCommonValuesBindingSource.EndEdit();
-                this.dataGridView1.CurrentCell = this.dataGridView1[this.commonIDDescriptionDataGridViewTextBoxColumn.Index, this.dataGridView1.NewRowIndex];
-                this.dataGridView1.BindingContext = new BindingContext();
+                MonoGrid.LeaveNewRow(this.dataGridView1, e.ColumnIndex);
             }
         }
     }
