@@ -54,6 +54,7 @@ namespace BizTalkCrossReferenceManager.Tests
         [Fact]
         public void LookupClassCompilesAndMapsBothWays()
         {
+            Db.SetApplicationId("SAP_01", "C2", "S\"2\\");
             Ui.Find<ComboBox>(_form, "XRefTypeComboBox").Text = "Customer";
             Ui.Find<TextBox>(_form, "NamespaceTextBox").Text = "Lookups";
             Ui.Find<TextBox>(_form, "ClassNameTextBox").Text = "CustomerIds";
@@ -65,7 +66,7 @@ namespace BizTalkCrossReferenceManager.Tests
             Type lookup = results.CompiledAssembly.GetType("Lookups.CustomerIds");
             Func<string, string, string, string> call = (method, instance, id) => (string)lookup.GetMethod(method).Invoke(null, new object[] { instance, id });
 
-            Assert.Equal("C2", call("GetCommonID", "SAP_01", "S2"));
+            Assert.Equal("C2", call("GetCommonID", "SAP_01", "S\"2\\"));
             Assert.Equal("E1", call("GetApplicationID", "Siebel_01", "C1"));
             Assert.Equal("", call("GetApplicationID", "Siebel_01", "C2"));
             Assert.Equal("", call("GetCommonID", "Other_01", "S1"));

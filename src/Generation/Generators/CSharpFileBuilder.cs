@@ -72,7 +72,7 @@ namespace BizTalkCrossReferenceManager.UI.Generation.Generators
             {
                 if (column.Ordinal > 0)
                 {
-                    string columnName = column.ColumnName;
+                    string columnName = Escape(column.ColumnName);
                     // The ordinal doubles as the cell index into each row.
                     int columnValue = column.Ordinal;
                     sb.AppendLine(GetTabChar(4) + "case \"" + columnName + "\":");
@@ -87,10 +87,8 @@ namespace BizTalkCrossReferenceManager.UI.Generation.Generators
                         {
                             // The casts assume string columns; a non-string cell throws
                             // InvalidCastException here.
-                            string appID = (string) row[columnValue];
-                            string commonID = (string) row[0];
-                            // Values are pasted between quotes as they stand, so a quote or
-                            // backslash in the data lands verbatim in the generated source.
+                            string appID = Escape((string) row[columnValue]);
+                            string commonID = Escape((string) row[0]);
                             sb.AppendLine(GetTabChar(6) + "case \"" + commonID + "\":");
                             string traceCommand = string.Format("@@Namespace@@.@@ClassName@@.GetApplicationID: AppInstance {0}, AppID {1}, Common ID {2}",
                                                                 columnName, appID, commonID);
@@ -119,7 +117,7 @@ namespace BizTalkCrossReferenceManager.UI.Generation.Generators
             {
                 if (column.Ordinal > 0)
                 {
-                    string columnName = column.ColumnName;
+                    string columnName = Escape(column.ColumnName);
                     int columnValue = column.Ordinal;
                     sb.AppendLine(GetTabChar(4) + "case \"" + columnName + "\":");
                     sb.AppendLine(GetTabChar(5) + "switch(appID)");
@@ -129,8 +127,8 @@ namespace BizTalkCrossReferenceManager.UI.Generation.Generators
                     {
                         if (row[column.Ordinal] != System.DBNull.Value)
                         {
-                            string appID = (string) row[columnValue];
-                            string commonID = (string) row[0];
+                            string appID = Escape((string) row[columnValue]);
+                            string commonID = Escape((string) row[0]);
                             sb.AppendLine(GetTabChar(6) + "case \"" + appID + "\":");
                             string traceCommand = string.Format("@@Namespace@@.@@ClassName@@.GetCommonID: AppInstance {0}, AppID {1}, Common ID {2}",
                                                                  columnName, appID, commonID);
@@ -144,6 +142,14 @@ namespace BizTalkCrossReferenceManager.UI.Generation.Generators
                 }
             }
             return sb.ToString();
+        }
+        /// <summary>
+        /// Escapes backslashes and quotes, so that a value can stand between the quotes of a string
+        /// literal.
+        /// </summary>
+        private static string Escape(string value)
+        {
+            return value.Replace("\\", "\\\\").Replace("\"", "\\\"");
         }
         private string GetTabChar(int no)
         {
