@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.IO;
+using System.Security;
 
 namespace BizTalkCrossReferenceManager.UI.Generation.Generators
 {
@@ -43,8 +44,8 @@ namespace BizTalkCrossReferenceManager.UI.Generation.Generators
             foreach (CrossReferenceDataDataSet.xref_AppInstanceViewRow row in dt.Rows)
             {
                 output.AppendLine("\t<appInstance>");
-                    output.AppendFormat("\t\t<instance>{0}</instance>", row.appInstance); output.AppendLine();
-                    output.AppendFormat("\t\t<type>{0}</type>", row.appType); output.AppendLine();
+                    output.AppendFormat("\t\t<instance>{0}</instance>", SecurityElement.Escape(row.appInstance)); output.AppendLine();
+                    output.AppendFormat("\t\t<type>{0}</type>", SecurityElement.Escape(row.appType)); output.AppendLine();
                     output.AppendLine("\t\t<description/>");
                 output.AppendLine("\t</appInstance>");
             }

@@ -1,5 +1,6 @@
 using System.Text;
 using System.IO;
+using System.Security;
 
 namespace BizTalkCrossReferenceManager.UI.Generation.Generators
 {
@@ -41,9 +42,7 @@ namespace BizTalkCrossReferenceManager.UI.Generation.Generators
             {
                 sb.AppendLine("\t<appType>");
                 {
-                    // The value is inserted as is, without XML escaping, so a name containing & or
-                    // < would make the file invalid.
-                    sb.AppendFormat("\t\t<name>{0}</name>", row.appType);
+                    sb.AppendFormat("\t\t<name>{0}</name>", SecurityElement.Escape(row.appType));
                     sb.AppendLine();
                     sb.AppendLine("\t\t<description/>");
                 }

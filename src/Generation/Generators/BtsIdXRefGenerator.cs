@@ -1,5 +1,6 @@
 using System.Text;
 using System.IO;
+using System.Security;
 using BizTalkCrossReferenceManager.Data;
 
 namespace BizTalkCrossReferenceManager.UI.Generation.Generators
@@ -24,9 +25,7 @@ namespace BizTalkCrossReferenceManager.UI.Generation.Generators
             foreach (CrossReferenceDataDataSet.xref_IDXRefRow row in xrefIdTable.Rows)
             {
                 stream.AppendLine("\t<idXRef>");
-                // Names are written without XML escaping, so a name containing < or & makes the
-                // file malformed.
-                stream.AppendFormat("\t\t<name>{0}</name>",row.idXRef);
+                stream.AppendFormat("\t\t<name>{0}</name>",SecurityElement.Escape(row.idXRef));
                 stream.AppendLine();
                 stream.AppendLine("\t\t<description/>");
                 stream.AppendLine("\t</idXRef>");
