@@ -132,6 +132,7 @@ namespace BizTalkCrossReferenceManager.UI {
             this.Controls.Add(this.IDXRefDataGridView);
             this.Name = "ApplicationXRefIDsForm";
             this.Text = "Application XRef Data";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ApplicationXRefIDsForm_FormClosing);
             this.Load += new System.EventHandler(this.ApplicationXRefIDsForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.IDXRefDataGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.crossReferenceDataDataSet)).EndInit();

@@ -25,6 +25,11 @@ namespace BizTalkCrossReferenceManager.UI {
 
         }
 
+        // Under Mono, closing the form does not end the cell still being edited; ending it saves it.
+        private void ApplicationXRefIDsForm_FormClosing(object sender, FormClosingEventArgs e) {
+            this.IDXRefDataGridView.EndEdit();
+        }
+
         private void QueryDataButton_Click(object sender, EventArgs e) {
 
             _XRefType = this.XRefComboBox.Text;

@@ -72,8 +72,9 @@ namespace BizTalkCrossReferenceManager.Tests
             Ui.Pick(grid, 1);
             grid.CurrentCell = grid[1, 1];
             Assert.Equal(grid[1, 1], grid.CurrentCell);
+            Ui.Type(grid, 1, 1, "Siebel_02");
             Assert.Equal(1, Ui.Answering("Yes", form.Close));
-            Assert.Equal(new[] { "SAP_01|Siebel", "SAP_02|SAP", "Siebel_01|Siebel" }, Db.Rows("SELECT appInstance, appType FROM xref_AppInstanceView"));
+            Assert.Equal(new[] { "SAP_01|Siebel", "SAP_02|SAP", "Siebel_02|Siebel" }, Db.Rows("SELECT appInstance, appType FROM xref_AppInstanceView"));
         }
 
         [Fact]
@@ -81,7 +82,7 @@ namespace BizTalkCrossReferenceManager.Tests
         {
             var form = Ui.Open(new IDXRefTypesForm());
             Ui.Edit(Ui.Grid(form), 1, Ui.Grid(form).NewRowIndex, "Product");
-            Ui.Table(form).Select("idXRef = 'Order'")[0]["idXRef"] = "Purchase Order";
+            Ui.Type(Ui.Grid(form), 1, 1, "Purchase Order");
             Assert.Equal(1, Ui.Answering("Yes", form.Close));
             Assert.Equal(new[] { "Customer", "Product", "Purchase Order" }, Db.Rows("SELECT idXRef FROM xref_IDXRef"));
         }
@@ -122,7 +123,9 @@ namespace BizTalkCrossReferenceManager.Tests
             Assert.Equal(new[] { "E1", "E2", "S2" }, Db.Rows("SELECT appID FROM xref_IDXRefData"));
             grid.CurrentCell = grid[0, 0];
             Assert.False(grid.BeginEdit(true));
+            Ui.Type(grid, 2, 1, "E3");
             form.Close();
+            Assert.Equal(new[] { "E1", "E3", "S2" }, Db.Rows("SELECT appID FROM xref_IDXRefData"));
         }
     }
 }

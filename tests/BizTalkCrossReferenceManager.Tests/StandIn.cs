@@ -146,13 +146,21 @@ namespace BizTalkCrossReferenceManager.Tests
         }
 
         /// <summary>
-        /// Types the text into a cell of the grid and leaves the cell.
+        /// Types the text into a cell of the grid and stays in the cell.
         /// </summary>
-        public static void Edit(DataGridView grid, int column, int row, string text)
+        public static void Type(DataGridView grid, int column, int row, string text)
         {
             grid.CurrentCell = grid[column, row];
             grid.BeginEdit(true);
             grid.EditingControl.Text = text;
+        }
+
+        /// <summary>
+        /// Types the text into a cell of the grid and leaves the cell.
+        /// </summary>
+        public static void Edit(DataGridView grid, int column, int row, string text)
+        {
+            Type(grid, column, row, text);
             grid.EndEdit();
         }
 
