@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using BizTalkCrossReferenceManager.Data;
 
@@ -37,8 +38,17 @@ namespace BizTalkCrossReferenceManager.UI
                System.Windows.Forms.DialogResult result =  System.Windows.Forms.MessageBox.Show("Would you like to save the changes", "Save Changes", System.Windows.Forms.MessageBoxButtons.YesNo);
                 if (result == DialogResult.Yes)
                 {
-                    this.xref_AppInstanceTableAdapter.Update(this.crossReferenceDataDataSet);
-
+                    // A save that the database refuses is shown, and the form stays open with the
+                    // changes.
+                    try
+                    {
+                        this.xref_AppInstanceTableAdapter.Update(this.crossReferenceDataDataSet);
+                    }
+                    catch (SqlException ex)
+                    {
+                        System.Windows.Forms.MessageBox.Show(ex.Message);
+                        e.Cancel = true;
+                    }
                 }
             }
         }

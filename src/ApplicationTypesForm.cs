@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace BizTalkCrossReferenceManager.UI
@@ -32,8 +33,17 @@ namespace BizTalkCrossReferenceManager.UI
                 DialogResult result = MessageBox.Show("Would you like to save the changes", "Save Changes", MessageBoxButtons.YesNo);
                 if (result == DialogResult.Yes)
                 {
-                    // Answering No discards the edits, and the form closes either way.
-                    this.xref_AppTypeTableAdapter.Update(this.crossReferenceDataDataSet);
+                    // Answering No discards the edits. A save that the database refuses is shown, and
+                    // the form stays open with the changes.
+                    try
+                    {
+                        this.xref_AppTypeTableAdapter.Update(this.crossReferenceDataDataSet);
+                    }
+                    catch (SqlException ex)
+                    {
+                        MessageBox.Show(ex.Message);
+                        e.Cancel = true;
+                    }
                 }
             }
         }

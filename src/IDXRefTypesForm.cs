@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace BizTalkCrossReferenceManager.UI {
@@ -29,8 +30,14 @@ namespace BizTalkCrossReferenceManager.UI {
                 DialogResult ret = MessageBox.Show("Would you like to save the changes", "Save Changes", MessageBoxButtons.YesNo);
 
                 if(ret == DialogResult.Yes) {
-                    // Answering No closes the form and drops the pending edits.
-                    this.xref_IDXRefTableAdapter.Update(this.crossReferenceDataDataSet);
+                    // Answering No closes the form and drops the pending edits. A save that the
+                    // database refuses is shown, and the form stays open with the changes.
+                    try {
+                        this.xref_IDXRefTableAdapter.Update(this.crossReferenceDataDataSet);
+                    } catch(SqlException ex) {
+                        MessageBox.Show(ex.Message);
+                        e.Cancel = true;
+                    }
                 }
             }
         }

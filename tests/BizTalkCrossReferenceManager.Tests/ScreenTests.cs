@@ -82,6 +82,9 @@ namespace BizTalkCrossReferenceManager.Tests
         {
             var form = Ui.Open(new IDXRefTypesForm());
             Ui.Edit(Ui.Grid(form), 1, Ui.Grid(form).NewRowIndex, "Product");
+            Ui.Type(Ui.Grid(form), 1, 1, "Customer");
+            Assert.Equal(1, Ui.Answering("OK", () => Ui.Answering("Yes", form.Close)));
+            Assert.False(form.IsDisposed);
             Ui.Type(Ui.Grid(form), 1, 1, "Purchase Order");
             Assert.Equal(1, Ui.Answering("Yes", form.Close));
             Assert.Equal(new[] { "Customer", "Product", "Purchase Order" }, Db.Rows("SELECT idXRef FROM xref_IDXRef"));

@@ -179,8 +179,8 @@ namespace BizTalkCrossReferenceManager.Tests
         }
 
         /// <summary>
-        /// Runs the action, answering each message box it shows with the button of that text;
-        /// returns how many were shown.
+        /// Runs the action, answering each message box it shows that has a button of that text with
+        /// that button; returns how many were answered.
         /// </summary>
         public static int Answering(string button, Action action)
         {
@@ -189,10 +189,11 @@ namespace BizTalkCrossReferenceManager.Tests
             {
                 timer.Tick += (sender, e) =>
                 {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    foreach (Button answer in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm")
+                        .SelectMany(f => f.Controls.OfType<Button>()).Where(b => b.Text.Replace("&", "") == button).ToList())
                     {
                         shown++;
-                        box.Controls.OfType<Button>().Single(b => b.Text.Replace("&", "") == button).PerformClick();
+                        answer.PerformClick();
                     }
                 };
                 timer.Start();
