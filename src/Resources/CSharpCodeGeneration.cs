@@ -18,7 +18,7 @@ namespace @@Namespace@@
 		{
 			switch(appInstance)
 			{
-@@GetCommonIDSwicth@@
+@@GetCommonIDSwitch@@
 				default:
 					return string.Empty;
 			}

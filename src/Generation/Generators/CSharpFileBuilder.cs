@@ -34,13 +34,13 @@ namespace BizTalkCrossReferenceManager.UI.Generation.Generators
             // Column 0 of the cross-tab holds the common ID; each later column is one application
             // instance, and its cells hold that instance's application IDs.
             _XRefData = CrossTab.GetCrossTabData(_ReferenceDataType);
-            _CommonIDSwitch = CreateGetCommonIDSwicth();
+            _CommonIDSwitch = CreateGetCommonIDSwitch();
             _FileBuilder.Append(Resources.CSharpCodeGeneration_cs);
             // The generated switch text still holds @@Namespace@@ and @@ClassName@@ in its trace
             // lines, so these two inserts must come before the namespace and class name
             // replacements.
-            _FileBuilder = _FileBuilder.Replace("@@GetCommonIDSwicth@@", CreateGetCommonIDSwicth());
-            _FileBuilder = _FileBuilder.Replace("@@GetApplicationIDSwitch@@", CreateGetApplicationIDSwicth());
+            _FileBuilder = _FileBuilder.Replace("@@GetCommonIDSwitch@@", CreateGetCommonIDSwitch());
+            _FileBuilder = _FileBuilder.Replace("@@GetApplicationIDSwitch@@", CreateGetApplicationIDSwitch());
             _FileBuilder = _FileBuilder.Replace("@@Namespace@@", _Namespace);
             _FileBuilder = _FileBuilder.Replace("@@ReferenceDataType@@", _ReferenceDataType);
             _FileBuilder = _FileBuilder.Replace("@@ClassName@@", _ClassName);
@@ -62,7 +62,7 @@ namespace BizTalkCrossReferenceManager.UI.Generation.Generators
         /// ID returning that instance's application ID; a common ID with no value for the instance
         /// falls through to the default and returns an empty string.
         /// </summary>
-        private string CreateGetApplicationIDSwicth()
+        private string CreateGetApplicationIDSwitch()
         {
             StringBuilder sb = new StringBuilder();
             //cross reference table
@@ -107,7 +107,7 @@ namespace BizTalkCrossReferenceManager.UI.Generation.Generators
         /// Mirror of the application ID switch: the inner switch is keyed on the application ID and
         /// returns the common ID.
         /// </summary>
-        private string CreateGetCommonIDSwicth()
+        private string CreateGetCommonIDSwitch()
         {
             StringBuilder sb = new StringBuilder();
             //cross reference table
