@@ -39,7 +39,7 @@ namespace BizTalkCrossReferenceManager.UI.Generation.Generators
             // The generated switch text still holds @@Namespace@@ and @@ClassName@@ in its trace
             // lines, so these two inserts must come before the namespace and class name
             // replacements.
-            _FileBuilder = _FileBuilder.Replace("@@GetCommonIDSwitch@@", CreateGetCommonIDSwitch());
+            _FileBuilder = _FileBuilder.Replace("@@GetCommonIDSwitch@@", _CommonIDSwitch);
             _FileBuilder = _FileBuilder.Replace("@@GetApplicationIDSwitch@@", CreateGetApplicationIDSwitch());
             _FileBuilder = _FileBuilder.Replace("@@Namespace@@", _Namespace);
             _FileBuilder = _FileBuilder.Replace("@@ReferenceDataType@@", _ReferenceDataType);
