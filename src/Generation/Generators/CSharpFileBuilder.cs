@@ -73,8 +73,6 @@ namespace BizTalkCrossReferenceManager.UI.Generation.Generators
                 if (column.Ordinal > 0)
                 {
                     string columnName = Escape(column.ColumnName);
-                    // The ordinal doubles as the cell index into each row.
-                    int columnValue = column.Ordinal;
                     sb.AppendLine(GetTabChar(4) + "case \"" + columnName + "\":");
                     sb.AppendLine(GetTabChar(5) + "switch(commonID)");
                     sb.AppendLine(GetTabChar(5) + "{");
@@ -87,7 +85,7 @@ namespace BizTalkCrossReferenceManager.UI.Generation.Generators
                         {
                             // The casts assume string columns; a non-string cell throws
                             // InvalidCastException here.
-                            string appID = Escape((string) row[columnValue]);
+                            string appID = Escape((string) row[column.Ordinal]);
                             string commonID = Escape((string) row[0]);
                             sb.AppendLine(GetTabChar(6) + "case \"" + commonID + "\":");
                             string traceCommand = string.Format("@@Namespace@@.@@ClassName@@.GetApplicationID: AppInstance {0}, AppID {1}, Common ID {2}",
@@ -118,7 +116,6 @@ namespace BizTalkCrossReferenceManager.UI.Generation.Generators
                 if (column.Ordinal > 0)
                 {
                     string columnName = Escape(column.ColumnName);
-                    int columnValue = column.Ordinal;
                     sb.AppendLine(GetTabChar(4) + "case \"" + columnName + "\":");
                     sb.AppendLine(GetTabChar(5) + "switch(appID)");
                     sb.AppendLine(GetTabChar(5) + "{");
@@ -127,7 +124,7 @@ namespace BizTalkCrossReferenceManager.UI.Generation.Generators
                     {
                         if (row[column.Ordinal] != System.DBNull.Value)
                         {
-                            string appID = Escape((string) row[columnValue]);
+                            string appID = Escape((string) row[column.Ordinal]);
                             string commonID = Escape((string) row[0]);
                             sb.AppendLine(GetTabChar(6) + "case \"" + appID + "\":");
                             string traceCommand = string.Format("@@Namespace@@.@@ClassName@@.GetCommonID: AppInstance {0}, AppID {1}, Common ID {2}",
