@@ -34,11 +34,11 @@ namespace BizTalkCrossReferenceManager.UI.Generation.Generators
             output.AppendLine(Start);
 
             CrossReferenceDataDataSet.xref_AppInstanceViewDataTable dt = new CrossReferenceDataDataSet.xref_AppInstanceViewDataTable();
-            CrossReferenceDataDataSetTableAdapters.xref_AppInstanceViewTableAdapter tableAdpater = new CrossReferenceDataDataSetTableAdapters.xref_AppInstanceViewTableAdapter();
+            CrossReferenceDataDataSetTableAdapters.xref_AppInstanceViewTableAdapter tableAdapter = new CrossReferenceDataDataSetTableAdapters.xref_AppInstanceViewTableAdapter();
 
             // Every row of the view is loaded. If there are no rows, the file holds only the
             // declaration and an empty root element.
-            tableAdpater.Fill(dt);
+            tableAdapter.Fill(dt);
 
             // Each row becomes one appInstance element, and description is always written empty.
             foreach (CrossReferenceDataDataSet.xref_AppInstanceViewRow row in dt.Rows)

@@ -15,8 +15,8 @@ namespace BizTalkCrossReferenceManager.UI.Generation.Generators
         public static void Generate(string outputFolder)
         {
             string fileName = outputFolder + "\\" + FileName;
-            StringBuilder stream = new StringBuilder();
-            stream.AppendLine(
+            StringBuilder output = new StringBuilder();
+            output.AppendLine(
             @"<?xml version=""1.0"" encoding=""UTF-8""?>
 <listOfIDXRef xmlns=""http://www.microsoft.com/uan"" xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xsi:schemaLocation=""http://www.microsoft.com/uan ./common.xsd"">");
             CrossReferenceDataDataSet.xref_IDXRefDataTable xrefIdTable = new CrossReferenceDataDataSet.xref_IDXRefDataTable();
@@ -24,19 +24,19 @@ namespace BizTalkCrossReferenceManager.UI.Generation.Generators
             xrefIdAdapter.Fill(xrefIdTable);
             foreach (CrossReferenceDataDataSet.xref_IDXRefRow row in xrefIdTable.Rows)
             {
-                stream.AppendLine("\t<idXRef>");
-                stream.AppendFormat("\t\t<name>{0}</name>",SecurityElement.Escape(row.idXRef));
-                stream.AppendLine();
-                stream.AppendLine("\t\t<description/>");
-                stream.AppendLine("\t</idXRef>");
+                output.AppendLine("\t<idXRef>");
+                output.AppendFormat("\t\t<name>{0}</name>",SecurityElement.Escape(row.idXRef));
+                output.AppendLine();
+                output.AppendLine("\t\t<description/>");
+                output.AppendLine("\t</idXRef>");
             }
-            stream.AppendLine("</listOfIDXRef>");
+            output.AppendLine("</listOfIDXRef>");
             // StreamWriter defaults to UTF-8, which agrees with the encoding the header declares.
             using (FileStream fs = new FileStream(fileName, FileMode.Create, FileAccess.Write))
             {
                 using (StreamWriter writer = new StreamWriter(fs))
                 {
-                    writer.Write(stream.ToString());
+                    writer.Write(output.ToString());
                     writer.Flush();
                 }
             }
