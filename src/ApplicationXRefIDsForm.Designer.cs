@@ -148,7 +148,6 @@ namespace BizTalkCrossReferenceManager.UI {
 
         private System.Windows.Forms.DataGridView IDXRefDataGridView;
         private CrossReferenceDataDataSet crossReferenceDataDataSet;
-        private System.Windows.Forms.DataGridViewTextBoxColumn commonIDDataGridViewTextBoxColumn;
         private System.Windows.Forms.Button QueryDataButton;
         private System.Windows.Forms.ComboBox XRefComboBox;
         private System.Windows.Forms.BindingSource xrefAppInstanceBindingSource;
